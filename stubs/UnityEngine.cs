@@ -51,8 +51,14 @@ namespace UnityEngine {
 
 		public void SendMessage(string methodName) {
 			foreach (var component in components) {
-				var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
-				method?.Invoke(component, null);
+				// A private method declared on a base class is called too, unless a subclass declares its own.
+				for (var type = component.GetType(); type != null; type = type.BaseType) {
+					var method = type.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, Type.EmptyTypes);
+					if (method != null) {
+						method.Invoke(component, null);
+						break;
+					}
+				}
 			}
 		}
 	}

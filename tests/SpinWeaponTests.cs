@@ -27,6 +27,19 @@ namespace JalriVo.Tests {
 			Assert.Equal(90f, rotation.z, 3);
 		}
 
+		private class HeavySpinWeapon : SpinWeapon {
+		}
+
+		[Fact]
+		public void derivedWeaponSpinsThroughTheInheritedPrivateUpdate() {
+			var gameObject = new GameObject();
+			gameObject.AddComponent<HeavySpinWeapon>();
+
+			var rotation = spin(gameObject, 10, 0.1f);
+
+			Assert.Equal(100f, rotation.y, 3);
+		}
+
 		[Fact]
 		public void inactiveWeaponStaysPut() {
 			var gameObject = new GameObject();
