@@ -98,6 +98,6 @@ namespace UnityEngine.Scripting {
 	}
 }
 
-// Imported by AotStubs.4.cs, which takes nothing from it.
+// Imported by AotStubs.WeaponsSamplesAndTMPro.cs, which takes nothing from it.
 namespace UnityEngine.Events {
 }

@@ -37,6 +37,6 @@ namespace Unity.VisualScripting {
 	}
 }
 
-// Imported by AotStubs.4.cs, which takes nothing from it.
+// Imported by AotStubs.WeaponsSamplesAndTMPro.cs, which takes nothing from it.
 namespace Unity.VisualScripting.FullSerializer {
 }
