@@ -25,12 +25,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the invoker makes the build emit code for StaticFunctionInvoker<Object,
             // Object, bool>, which ahead-of-time platforms cannot create at run time. The type
             // arguments are two operands and a bool result, matching the operator's signature.
-            var inv1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 	        // Referencing the two-operand Invoke overload keeps it from being stripped along with
 	        // the type.
-	        inv1.Invoke(null, a, b);
+	        staticFunctionInvoker.Invoke(null, a, b);
             // The shorter Invoke overload is referenced as well, so both forms remain available.
-            inv1.Invoke(null);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -42,10 +42,10 @@ namespace Unity.VisualScripting.Generated.Aot
 	        _ = (bool)a;
             // This invoker takes one operand and returns bool, so it is a separate closed type
             // from the two-operand one. It needs its own construction to be emitted.
-            var inv2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 	        // The one-operand Invoke overload matches the conversion's single argument.
-	        inv2.Invoke(null, a);
-            inv2.Invoke(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -56,9 +56,9 @@ namespace Unity.VisualScripting.Generated.Aot
 	        // With both operands null, UnityEngine.Object's == gives true. The result is discarded
 	        // because the call only has to exist.
 	        _ = a == b;
-            var inv3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv3.Invoke(null, a, b);
-            inv3.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv4.Invoke(null, a, b);
-            inv4.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv5.Invoke(null, a);
-            inv5.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv6.Invoke(null, a, b);
-            inv6.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv7.Invoke(null, a, b);
-            inv7.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv8.Invoke(null, a);
-            inv8.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -143,9 +143,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv9.Invoke(null, a, b);
-            inv9.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv10.Invoke(null, a, b);
-            inv10.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv11.Invoke(null, a);
-            inv11.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv12.Invoke(null, a, b);
-            inv12.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv13.Invoke(null, a, b);
-            inv13.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -208,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv14.Invoke(null, a);
-            inv14.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -219,9 +219,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv15.Invoke(null, a, b);
-            inv15.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv16.Invoke(null, a, b);
-            inv16.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -243,9 +243,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv17.Invoke(null, a);
-            inv17.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv18.Invoke(null, a, b);
-            inv18.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -265,9 +265,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv19.Invoke(null, a, b);
-            inv19.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv20.Invoke(null, a);
-            inv20.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv21.Invoke(null, a, b);
-            inv21.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv22.Invoke(null, a, b);
-            inv22.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv23.Invoke(null, a);
-            inv23.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv24.Invoke(null, a, b);
-            inv24.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv25.Invoke(null, a, b);
-            inv25.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv26.Invoke(null, a);
-            inv26.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv27.Invoke(null, a, b);
-            inv27.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv28.Invoke(null, a, b);
-            inv28.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv29.Invoke(null, a);
-            inv29.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv30.Invoke(null, a, b);
-            inv30.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv31.Invoke(null, a, b);
-            inv31.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv32.Invoke(null, a);
-            inv32.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv33.Invoke(null, a, b);
-            inv33.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv34.Invoke(null, a, b);
-            inv34.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv35.Invoke(null, a);
-            inv35.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv36.Invoke(null, a, b);
-            inv36.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv37.Invoke(null, a, b);
-            inv37.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv38.Invoke(null, a);
-            inv38.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv39.Invoke(null, a, b);
-            inv39.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv40.Invoke(null, a, b);
-            inv40.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv41.Invoke(null, a);
-            inv41.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv42.Invoke(null, a, b);
-            inv42.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv43.Invoke(null, a, b);
-            inv43.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv44.Invoke(null, a);
-            inv44.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv45.Invoke(null, a, b);
-            inv45.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv46.Invoke(null, a, b);
-            inv46.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv47.Invoke(null, a);
-            inv47.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv48.Invoke(null, a, b);
-            inv48.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv49.Invoke(null, a, b);
-            inv49.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv50.Invoke(null, a);
-            inv50.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv51.Invoke(null, a, b);
-            inv51.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv52.Invoke(null, a, b);
-            inv52.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -664,9 +664,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv53.Invoke(null, a);
-            inv53.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -675,9 +675,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv54.Invoke(null, a, b);
-            inv54.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -686,9 +686,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv55.Invoke(null, a, b);
-            inv55.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv56.Invoke(null, a);
-            inv56.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv57.Invoke(null, a, b);
-            inv57.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.PreserveAttribute]
@@ -721,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a != b;
-            var inv58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv58.Invoke(null, a, b);
-            inv58.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -734,9 +734,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = null;
 	        _ = (bool)a;
-            var inv59 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-	        inv59.Invoke(null, a);
-            inv59.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -748,9 +748,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
 	        _ = a == b;
-            var inv60 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-	        inv60.Invoke(null, a, b);
-            inv60.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+	        staticFunctionInvoker.Invoke(null, a, b);
+            staticFunctionInvoker.Invoke(null);
         }
     }
 }
