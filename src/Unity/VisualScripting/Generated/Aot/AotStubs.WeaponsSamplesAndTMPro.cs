@@ -35,14 +35,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // runtime under ahead-of-time compilation. The generic argument order (two operands,
             // then the bool result) must match the operator's signature, or the instantiation kept
             // is not the one the graph asks for.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> i6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             // Both Invoke overloads are referenced so each one is compiled for this instantiation.
             // This call passes the operands explicitly.
-            i6.Invoke(default, arg0, arg1);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
 			// The single-argument Invoke overload is a separate method. It must also be referenced
 			// here, or it can be stripped for this instantiation even though the other overload
 			// stays.
-			i6.Invoke(default);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// This stub keeps the implicit conversion from Object to bool. That conversion is what
@@ -60,11 +60,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the one-operand form of the invoker: an Object argument and a bool result.
             // It is a different closed generic type from the two-operand comparison invoker, so
             // each shape needs its own instantiation to survive ahead-of-time compilation.
-            StaticFunctionInvoker<UnityEngine.Object, bool> i7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // Both Invoke overloads are touched so that neither is stripped for the
             // single-argument instantiation.
-            i7.Invoke(default, arg0);
-			i7.Invoke(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// This stub keeps the Object equality operator reachable for graphs that compare two
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed generic type as the inequality stubs. Repeating it per named
             // type is harmless, and it keeps each stub self-contained if a type's entry is
             // removed.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> i8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            i8.Invoke(default, arg0, arg1);
-			i8.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// Inequality is kept separately from equality. Each operator is its own static method, and
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // negated result.
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> i9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            i9.Invoke(default, arg0, arg1);
-			i9.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// The three stubs for each game type follow one fixed pattern: truth test, equality,
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> ia = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ia.Invoke(default, arg0);
-			ia.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Weapon_op_Equality()
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> ib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ib.Invoke(default, arg0, arg1);
-			ib.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Weapon_op_Inequality()
@@ -139,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> ic = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ic.Invoke(default, arg0, arg1);
-			ic.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void WeaponManager_op_Implicit()
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> id = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            id.Invoke(default, arg0);
-			id.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void WeaponManager_op_Equality()
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> ie = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ie.Invoke(default, arg0, arg1);
-			ie.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void WeaponManager_op_Inequality()
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f0.Invoke(default, arg0, arg1);
-			f0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// The TextMesh Pro sample types follow the same pattern. They derive from
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            f1.Invoke(default, arg0);
-			f1.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ChatController_op_Equality()
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f2.Invoke(default, arg0, arg1);
-			f2.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ChatController_op_Inequality()
@@ -207,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f3.Invoke(default, arg0, arg1);
-			f3.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void DropdownSample_op_Implicit()
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> f4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            f4.Invoke(default, arg0);
-			f4.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void DropdownSample_op_Equality()
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f5.Invoke(default, arg0, arg1);
-			f5.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void DropdownSample_op_Inequality()
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f6.Invoke(default, arg0, arg1);
-			f6.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void EnvMapAnimator_op_Implicit()
@@ -249,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> f7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            f7.Invoke(default, arg0);
-			f7.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void EnvMapAnimator_op_Equality()
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f8.Invoke(default, arg0, arg1);
-			f8.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void EnvMapAnimator_op_Inequality()
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            f9.Invoke(default, arg0, arg1);
-			f9.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Readme_op_Implicit()
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> fa = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            fa.Invoke(default, arg0);
-			fa.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Readme_op_Equality()
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fb = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            fb.Invoke(default, arg0, arg1);
-			fb.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Readme_op_Inequality()
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            fc.Invoke(default, arg0, arg1);
-			fc.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void DecalDestroyer_op_Implicit()
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> fd = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            fd.Invoke(default, arg0);
-			fd.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void DecalDestroyer_op_Equality()
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fe = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            fe.Invoke(default, arg0, arg1);
-			fe.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void DecalDestroyer_op_Inequality()
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> ff = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ff.Invoke(default, arg0, arg1);
-			ff.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ExtinguishableFire_op_Implicit()
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> g0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            g0.Invoke(default, arg0);
-			g0.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ExtinguishableFire_op_Equality()
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            g1.Invoke(default, arg0, arg1);
-			g1.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ExtinguishableFire_op_Inequality()
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            g2.Invoke(default, arg0, arg1);
-			g2.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void GunAim_op_Implicit()
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> g3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            g3.Invoke(default, arg0);
-			g3.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void GunAim_op_Equality()
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            g4.Invoke(default, arg0, arg1);
-			g4.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void GunAim_op_Inequality()
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            g5.Invoke(default, arg0, arg1);
-			g5.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void GunShoot_op_Implicit()
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> g6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            g6.Invoke(default, arg0);
-			g6.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void GunShoot_op_Equality()
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            g7.Invoke(default, arg0, arg1);
-			g7.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void GunShoot_op_Inequality()
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            g8.Invoke(default, arg0, arg1);
-			g8.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ParticleCollision_op_Implicit()
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> g9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            g9.Invoke(default, arg0);
-			g9.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ParticleCollision_op_Equality()
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> ga = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ga.Invoke(default, arg0, arg1);
-			ga.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ParticleCollision_op_Inequality()
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gb = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gb.Invoke(default, arg0, arg1);
-			gb.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ParticleMenu_op_Implicit()
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> gc = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gc.Invoke(default, arg0);
-			gc.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ParticleMenu_op_Equality()
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gd = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gd.Invoke(default, arg0, arg1);
-			gd.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void ParticleMenu_op_Inequality()
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> ge = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ge.Invoke(default, arg0, arg1);
-			ge.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// Type names containing underscores are used as they stand in the stub name. Renaming a
@@ -509,9 +509,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> gf = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gf.Invoke(default, arg0);
-			gf.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Water_Settings_op_Equality()
@@ -520,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gg = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gg.Invoke(default, arg0, arg1);
-			gg.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Water_Settings_op_Inequality()
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gh = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gh.Invoke(default, arg0, arg1);
-			gh.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Water_Volume_op_Implicit()
@@ -541,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> gi = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gi.Invoke(default, arg0);
-			gi.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Water_Volume_op_Equality()
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gj = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gj.Invoke(default, arg0, arg1);
-			gj.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void Water_Volume_op_Inequality()
@@ -563,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gk = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gk.Invoke(default, arg0, arg1);
-			gk.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// For namespaced types, the stub name joins the namespace and the type name with
@@ -577,9 +577,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> gl = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gl.Invoke(default, arg0);
-			gl.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void JalriVo_SpinWeapon_op_Equality()
@@ -588,9 +588,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gm = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gm.Invoke(default, arg0, arg1);
-			gm.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void JalriVo_SpinWeapon_op_Inequality()
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gn = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gn.Invoke(default, arg0, arg1);
-			gn.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// Validator and event handler types from TextMesh Pro also need these operators. Graphs
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> go = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            go.Invoke(default, arg0);
-			go.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Equality()
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gp.Invoke(default, arg0, arg1);
-			gp.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Inequality()
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gq.Invoke(default, arg0, arg1);
-			gq.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> gr = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gr.Invoke(default, arg0);
-			gr.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Equality()
@@ -656,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gs = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gs.Invoke(default, arg0, arg1);
-			gs.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gt = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gt.Invoke(default, arg0, arg1);
-			gt.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Implicit()
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> gu = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gu.Invoke(default, arg0);
-			gu.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Equality()
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gv.Invoke(default, arg0, arg1);
-			gv.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Inequality()
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> gx = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            gx.Invoke(default, arg0, arg1);
-			gx.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0, arg1);
+			staticFunctionInvoker.Invoke(default);
         }
         /// <summary>
         /// This last stub keeps only the truth test for this type, not the equality or inequality
@@ -718,9 +718,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same one-operand invoker type used for every other truth test. Even if
             // this stub were removed, the instantiation would still be kept by the others, but the
             // stub keeps the intent explicit for this type.
-            StaticFunctionInvoker<UnityEngine.Object, bool> gy = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            gy.Invoke(default, arg0);
-			gy.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            staticFunctionInvoker.Invoke(default, arg0);
+			staticFunctionInvoker.Invoke(default);
         }
     }
 }
